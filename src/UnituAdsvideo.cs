@@ -35,6 +35,7 @@ public class UnituAdsvideo : MonoBehaviour {
     }
 
     public void ShowCoins() {
+        this.textCoins.text = UserData.Instance.player_gold_num.ToString();
     }
 
     public void Btn_ShowAds()
@@ -55,9 +56,9 @@ public class UnituAdsvideo : MonoBehaviour {
             // Only a fully watched ad credits 200 gold; skipped or failed results give nothing.
             if (result.ToString() == ShowResult.Finished.ToString())
             {
-                this.ShowCoins();
                 Debug.Log("COIN");
                 UserData.Instance.AddGold(200);
+                this.ShowCoins();
 
                     // The matching shop must be in the scene, since FindObjectOfType returns null
                     // otherwise.
