@@ -25,7 +25,7 @@ public class UnituAdsvideoTests
     }
 
     [Fact]
-    public void WaitEndsAfterFifteenSecondsAndATapStopsTheLastWait()
+    public void WaitEndsAfterFifteenSecondsAndASecondTapStopsTheFirst()
     {
         ads.Btn_ShowAds();
         ads.Btn_ShowAds();
