@@ -15,8 +15,7 @@ else
     new MoneyShop { gold_num_label = label };
 ads.SendMessage("Awake");
 ads.SendMessage("Start");
-ads.Btn_ShowAds();
+ads.Btn_ShowAds(goldShop);
 while (Host.running.Count > 0)
     Host.Frame(1);
-ads.ShowAds(goldShop);
 Console.WriteLine($"coins: {ads.textCoins.text}, shop: {label.text}, gold: {UserData.Instance.player_gold_num}");

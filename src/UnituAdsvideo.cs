@@ -38,12 +38,12 @@ public class UnituAdsvideo : MonoBehaviour {
         this.textCoins.text = UserData.Instance.player_gold_num.ToString();
     }
 
-    public void Btn_ShowAds()
+    public void Btn_ShowAds(bool isgoldshop)
     {
         // Stops any earlier wait so repeated taps never run two waits at once.
         if (null != this.coroutine)
             this.StopCoroutine(this.coroutine);
-        this.coroutine = StartCoroutine(WaitingAds());
+        this.coroutine = StartCoroutine(WaitingAds(isgoldshop));
     }
 
     public void ShowAds(bool isgoldshop)
@@ -77,7 +77,7 @@ public class UnituAdsvideo : MonoBehaviour {
 
     }
 
-    private IEnumerator WaitingAds()
+    private IEnumerator WaitingAds(bool isgoldshop)
     {
         int t = 0;
         // Polls once per second; with timeWait 15 it stops after about 15 seconds.
@@ -86,5 +86,6 @@ public class UnituAdsvideo : MonoBehaviour {
             yield return new WaitForSeconds(1.0f);
             t++;
         }
+        this.ShowAds(isgoldshop);
     }
 }

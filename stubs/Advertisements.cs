@@ -1,4 +1,4 @@
-// Stand-in for Unity Ads: no ad network; the viewer's result is set by the example or a test.
+// Stand-in for Unity Ads: no ad network; the viewer's result is set by the example or a test, Failed while no ad is ready.
 using System;
 
 namespace UnityEngine.Advertisements
@@ -19,6 +19,6 @@ namespace UnityEngine.Advertisements
 
         public static bool IsReady() { return isInitialized; }
 
-        public static void Show(ShowOptions options) { options.resultCallback(viewerResult); }
+        public static void Show(ShowOptions options) { options.resultCallback(IsReady() ? viewerResult : ShowResult.Failed); }
     }
 }

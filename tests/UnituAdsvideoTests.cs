@@ -27,8 +27,8 @@ public class UnituAdsvideoTests
     [Fact]
     public void WaitEndsAfterFifteenSecondsAndASecondTapStopsTheFirst()
     {
-        ads.Btn_ShowAds();
-        ads.Btn_ShowAds();
+        ads.Btn_ShowAds(false);
+        ads.Btn_ShowAds(false);
         for (int s = 0; s < 14; s++)
             Host.Frame(1);
         Assert.Single(Host.running);
@@ -43,7 +43,9 @@ public class UnituAdsvideoTests
         MoneyShop money = new MoneyShop { gold_num_label = new Text() };
         Advertisement.viewerResult = ShowResult.Finished;
         int before = UserData.Instance.player_gold_num;
-        ads.ShowAds(true);
+        ads.Btn_ShowAds(true);
+        ads.SendMessage("Start");
+        Host.Frame(1);
         Assert.Equal((before + 200).ToString(), gold.gold_num_label.text);
         Assert.Null(money.gold_num_label.text);
         ads.ShowAds(false);
