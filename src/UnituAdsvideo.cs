@@ -54,7 +54,7 @@ public class UnituAdsvideo : MonoBehaviour {
         options.resultCallback = result => {
  
             // Only a fully watched ad credits 200 gold; skipped or failed results give nothing.
-            if (result.ToString() == ShowResult.Finished.ToString())
+            if (result == ShowResult.Finished)
             {
                 Debug.Log("COIN");
                 UserData.Instance.AddGold(200);
