@@ -62,6 +62,7 @@ public class UnituAdsvideoTests
         GoldShop gold = new GoldShop { gold_num_label = new Text() };
         Advertisement.viewerResult = result;
         int before = UserData.Instance.player_gold_num;
+        ads.SendMessage("Start");
         ads.ShowAds(true);
         Assert.Equal(before, UserData.Instance.player_gold_num);
         Assert.Null(gold.gold_num_label.text);
